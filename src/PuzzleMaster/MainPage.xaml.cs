@@ -69,8 +69,8 @@ namespace PuzzleMaster
             ShowScores();
             btPause.IsEnabled = false;
             client.SubmitMessageCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(client_SubmitMessageCompleted);
-            client.GetTop10Completed += new EventHandler<GetTop10CompletedEventArgs>(client_GetTop10Completed);
-            client.GetScoresCompleted += new EventHandler<GetScoresCompletedEventArgs>(client_GetScoresCompleted);
+            client.GetTop10Completed += new EventHandler<GetTop10CompletedEventArgs1>(client_GetTop10Completed);
+            client.GetScoresCompleted += new EventHandler<GetScoresCompletedEventArgs1>(client_GetScoresCompleted);
             client.SubmitScoreCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(client_SubmitScoreCompleted);
         }
 
@@ -104,7 +104,7 @@ namespace PuzzleMaster
             client.GetTop10Async(rd.Next(2000));
         }
 
-        private void client_GetTop10Completed(object sender, GetTop10CompletedEventArgs e)
+        private void client_GetTop10Completed(object sender, GetTop10CompletedEventArgs1 e)
         {
             tbBoard.Text = "";
             ArrayOfXElement AOE = e.Result;
@@ -148,7 +148,7 @@ namespace PuzzleMaster
             ShowScores();
         }
 
-        private void client_GetScoresCompleted(object sender, GetScoresCompletedEventArgs e)
+        private void client_GetScoresCompleted(object sender, GetScoresCompletedEventArgs1 e)
         {
             ArrayOfXElement AOE = e.Result;
             dgScores.ItemsSource = null;

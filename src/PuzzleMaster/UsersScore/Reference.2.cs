@@ -229,13 +229,13 @@ namespace PuzzleMaster.UsersScore {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        PuzzleMaster.UsersScore.SubmitScoreResponse PuzzleMaster.UsersScore.Service1HttpGet.EndSubmitScore(System.IAsyncResult result) {
+        PuzzleMaster.UsersScore.SubmitScoreResponse1 PuzzleMaster.UsersScore.Service1HttpGet.EndSubmitScore(System.IAsyncResult result) {
             return base.Channel.EndSubmitScore(result);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private void EndSubmitScore(System.IAsyncResult result) {
-            PuzzleMaster.UsersScore.SubmitScoreResponse retVal = ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).EndSubmitScore(result);
+            PuzzleMaster.UsersScore.SubmitScoreResponse1 retVal = ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).EndSubmitScore(result);
         }
         
         private System.IAsyncResult OnBeginSubmitScore(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -278,24 +278,24 @@ namespace PuzzleMaster.UsersScore {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult PuzzleMaster.UsersScore.Service1HttpGet.BeginGetScores(PuzzleMaster.UsersScore.GetScoresRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult PuzzleMaster.UsersScore.Service1HttpGet.BeginGetScores(PuzzleMaster.UsersScore.GetScoresRequest1 request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetScores(request, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetScores(System.AsyncCallback callback, object asyncState) {
-            PuzzleMaster.UsersScore.GetScoresRequest inValue = new PuzzleMaster.UsersScore.GetScoresRequest();
+            PuzzleMaster.UsersScore.GetScoresRequest1 inValue = new PuzzleMaster.UsersScore.GetScoresRequest1();
             return ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).BeginGetScores(inValue, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        PuzzleMaster.UsersScore.GetScoresResponse PuzzleMaster.UsersScore.Service1HttpGet.EndGetScores(System.IAsyncResult result) {
+        PuzzleMaster.UsersScore.GetScoresResponse1 PuzzleMaster.UsersScore.Service1HttpGet.EndGetScores(System.IAsyncResult result) {
             return base.Channel.EndGetScores(result);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private PuzzleMaster.UsersScore.ArrayOfXElement EndGetScores(System.IAsyncResult result) {
-            PuzzleMaster.UsersScore.GetScoresResponse retVal = ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).EndGetScores(result);
+            PuzzleMaster.UsersScore.GetScoresResponse1 retVal = ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).EndGetScores(result);
             return retVal.DataSet;
         }
         
@@ -398,24 +398,24 @@ namespace PuzzleMaster.UsersScore {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult PuzzleMaster.UsersScore.Service1HttpGet.BeginGetTop10(PuzzleMaster.UsersScore.GetTop10Request request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult PuzzleMaster.UsersScore.Service1HttpGet.BeginGetTop10(PuzzleMaster.UsersScore.GetTop10Request1 request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetTop10(request, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetTop10(System.AsyncCallback callback, object asyncState) {
-            PuzzleMaster.UsersScore.GetTop10Request inValue = new PuzzleMaster.UsersScore.GetTop10Request();
+            PuzzleMaster.UsersScore.GetTop10Request1 inValue = new PuzzleMaster.UsersScore.GetTop10Request1();
             return ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).BeginGetTop10(inValue, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        PuzzleMaster.UsersScore.GetTop10Response PuzzleMaster.UsersScore.Service1HttpGet.EndGetTop10(System.IAsyncResult result) {
+        PuzzleMaster.UsersScore.GetTop10Response1 PuzzleMaster.UsersScore.Service1HttpGet.EndGetTop10(System.IAsyncResult result) {
             return base.Channel.EndGetTop10(result);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private PuzzleMaster.UsersScore.ArrayOfXElement EndGetTop10(System.IAsyncResult result) {
-            PuzzleMaster.UsersScore.GetTop10Response retVal = ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).EndGetTop10(result);
+            PuzzleMaster.UsersScore.GetTop10Response1 retVal = ((PuzzleMaster.UsersScore.Service1HttpGet)(this)).EndGetTop10(result);
             return retVal.DataSet;
         }
         
@@ -542,22 +542,22 @@ namespace PuzzleMaster.UsersScore {
                 return _result;
             }
             
-            public PuzzleMaster.UsersScore.SubmitScoreResponse EndSubmitScore(System.IAsyncResult result) {
+            public PuzzleMaster.UsersScore.SubmitScoreResponse1 EndSubmitScore(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                PuzzleMaster.UsersScore.SubmitScoreResponse _result = ((PuzzleMaster.UsersScore.SubmitScoreResponse)(base.EndInvoke("SubmitScore", _args, result)));
+                PuzzleMaster.UsersScore.SubmitScoreResponse1 _result = ((PuzzleMaster.UsersScore.SubmitScoreResponse1)(base.EndInvoke("SubmitScore", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginGetScores(PuzzleMaster.UsersScore.GetScoresRequest request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginGetScores(PuzzleMaster.UsersScore.GetScoresRequest1 request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetScores", _args, callback, asyncState);
                 return _result;
             }
             
-            public PuzzleMaster.UsersScore.GetScoresResponse EndGetScores(System.IAsyncResult result) {
+            public PuzzleMaster.UsersScore.GetScoresResponse1 EndGetScores(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                PuzzleMaster.UsersScore.GetScoresResponse _result = ((PuzzleMaster.UsersScore.GetScoresResponse)(base.EndInvoke("GetScores", _args, result)));
+                PuzzleMaster.UsersScore.GetScoresResponse1 _result = ((PuzzleMaster.UsersScore.GetScoresResponse1)(base.EndInvoke("GetScores", _args, result)));
                 return _result;
             }
             
@@ -574,16 +574,16 @@ namespace PuzzleMaster.UsersScore {
                 return _result;
             }
             
-            public System.IAsyncResult BeginGetTop10(PuzzleMaster.UsersScore.GetTop10Request request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginGetTop10(PuzzleMaster.UsersScore.GetTop10Request1 request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetTop10", _args, callback, asyncState);
                 return _result;
             }
             
-            public PuzzleMaster.UsersScore.GetTop10Response EndGetTop10(System.IAsyncResult result) {
+            public PuzzleMaster.UsersScore.GetTop10Response1 EndGetTop10(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                PuzzleMaster.UsersScore.GetTop10Response _result = ((PuzzleMaster.UsersScore.GetTop10Response)(base.EndInvoke("GetTop10", _args, result)));
+                PuzzleMaster.UsersScore.GetTop10Response1 _result = ((PuzzleMaster.UsersScore.GetTop10Response1)(base.EndInvoke("GetTop10", _args, result)));
                 return _result;
             }
         }

@@ -93,11 +93,11 @@ namespace PuzzleMaster.UsersScore {
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SubmitScoreCompleted;
         
-        public event System.EventHandler<GetScoresCompletedEventArgs> GetScoresCompleted;
+        public event System.EventHandler<GetScoresCompletedEventArgs1> GetScoresCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SubmitMessageCompleted;
         
-        public event System.EventHandler<GetTop10CompletedEventArgs> GetTop10Completed;
+        public event System.EventHandler<GetTop10CompletedEventArgs1> GetTop10Completed;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
         
@@ -173,7 +173,7 @@ namespace PuzzleMaster.UsersScore {
         private void OnGetScoresCompleted(object state) {
             if ((this.GetScoresCompleted != null)) {
                 System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetScoresCompleted(this, new GetScoresCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetScoresCompleted(this, new GetScoresCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -264,7 +264,7 @@ namespace PuzzleMaster.UsersScore {
         private void OnGetTop10Completed(object state) {
             if ((this.GetTop10Completed != null)) {
                 System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetTop10Completed(this, new GetTop10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTop10Completed(this, new GetTop10CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -10,13 +10,13 @@ namespace PuzzleMaster.UsersScore {
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginSubmitScore(SubmitScoreRequest request, System.AsyncCallback callback, object asyncState);
         
-        SubmitScoreResponse EndSubmitScore(System.IAsyncResult result);
+        SubmitScoreResponse1 EndSubmitScore(System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://valbeza.com/Service1HttpGet/GetScoresRequest", ReplyAction="http://valbeza.com/Service1HttpGet/GetScoresResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
-        System.IAsyncResult BeginGetScores(GetScoresRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetScores(GetScoresRequest1 request, System.AsyncCallback callback, object asyncState);
         
-        GetScoresResponse EndGetScores(System.IAsyncResult result);
+        GetScoresResponse1 EndGetScores(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://valbeza.com/Service1HttpGet/SubmitMessageRequest", ReplyAction="http://valbeza.com/Service1HttpGet/SubmitMessageResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
@@ -26,9 +26,9 @@ namespace PuzzleMaster.UsersScore {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://valbeza.com/Service1HttpGet/GetTop10Request", ReplyAction="http://valbeza.com/Service1HttpGet/GetTop10Response")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
-        System.IAsyncResult BeginGetTop10(GetTop10Request request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetTop10(GetTop10Request1 request, System.AsyncCallback callback, object asyncState);
         
-        GetTop10Response EndGetTop10(System.IAsyncResult result);
+        GetTop10Response1 EndGetTop10(System.IAsyncResult result);
     }
     
     /// <remarks/>
