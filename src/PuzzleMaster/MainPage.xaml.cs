@@ -126,8 +126,10 @@ namespace PuzzleMaster
                 tbBoard.Inlines.Add(runMsg);
             }
 
-            // Intended to scroll so the newest messages are visible after the board is rebuilt.
-            sbv.ScrollToVerticalOffset(sbv.ViewportHeight);
+            // Scrolls to the end so the newest messages are visible after the board is rebuilt;
+            // the layout is updated first so the new text is measured.
+            sbv.UpdateLayout();
+            sbv.ScrollToVerticalOffset(sbv.ExtentHeight);
         }
 
         private void client_SubmitMessageCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
@@ -563,6 +565,8 @@ namespace PuzzleMaster
             if (Application.Current.IsRunningOutOfBrowser)
             {
                 btOOB.Content = "Update.";
+                // Subscribed once here, so each click of the button shows one result message.
+                Application.Current.CheckAndDownloadUpdateCompleted += new CheckAndDownloadUpdateCompletedEventHandler(Current_CheckAndDownloadUpdateCompleted);
             }
             else
             {
@@ -581,9 +585,6 @@ namespace PuzzleMaster
         {
             if (Application.Current.IsRunningOutOfBrowser)
             {
-                // A new handler is added on every click, so repeated clicks show the result
-                // message once per subscription.
-                Application.Current.CheckAndDownloadUpdateCompleted += new CheckAndDownloadUpdateCompletedEventHandler(Current_CheckAndDownloadUpdateCompleted);
                 Application.Current.CheckAndDownloadUpdateAsync();
             }
             else
