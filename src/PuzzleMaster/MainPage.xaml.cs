@@ -34,7 +34,6 @@ namespace PuzzleMaster
         Image[] imaHuman;
 
         Image imaPiece;
-        Image imaPieceAI;
 
         Cola<int[,]> cSolutionGame = new Cola<int[,]>();
 
@@ -250,15 +249,12 @@ namespace PuzzleMaster
                 da.To = image0AI.Margin.Left - imaMove.Margin.Left;
             }
             imaMove.RenderTransform = tt;
-            // Only the last moving AI tile is remembered. If a new tick starts before the previous
-            // animation completes, the earlier completion swaps the wrong tile.
-            imaPieceAI = imaMove;
             da.Duration = TimeSpan.FromSeconds(.1);
             sb.Children.Add(da);
             sb.Begin();
             // Completed is attached after Begin(). The 0.1 s animation finishes on a later
             // dispatcher pass, so the handler still fires.
-            sb.Completed += new EventHandler(sbAI_Completed);
+            sb.Completed += delegate { sbAI_Completed(imaMove); };
             eleActual = eleActual.Siguiente;
             // The game stops once the queue's last state is reached, or once the player has
             // already won.
@@ -290,12 +286,12 @@ namespace PuzzleMaster
             }
         }
 
-        void sbAI_Completed(object sender, EventArgs e)
+        void sbAI_Completed(Image imaMoved)
         {
-            Thickness th = imaPieceAI.Margin;
-            imaPieceAI.Margin = image0AI.Margin;
+            Thickness th = imaMoved.Margin;
+            imaMoved.Margin = image0AI.Margin;
             image0AI.Margin = th;
-            imaPieceAI.RenderTransform = new TranslateTransform();
+            imaMoved.RenderTransform = new TranslateTransform();
         }
 
         /// <summary>
