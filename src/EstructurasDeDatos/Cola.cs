@@ -125,6 +125,8 @@ namespace EstructurasDeDatos
                 menorElemento.Anterior.Siguiente = menorElemento.Siguiente;
                 if (menorElemento.Siguiente != null)
                     menorElemento.Siguiente.Anterior = menorElemento.Anterior;
+                else
+                    ultimoElemento = menorElemento.Anterior;
                 _count--;
                 if (_count == 0)
                     isEmpty = true;

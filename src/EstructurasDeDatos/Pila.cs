@@ -48,15 +48,16 @@ namespace EstructurasDeDatos
         }
 
         /// <summary>
-        /// Calling this on an empty stack adds to the count below zero and leaves ultimoElemento
-        /// null.
+        /// Popping the bottom node puts a new placeholder in ultimoElemento, so the next Push links
+        /// behind it as the first one did. Calling this on an empty stack adds to the count below
+        /// zero.
         /// </summary>
         public Elemento<T> Pop()
         {
             //Si no es un elemento vacio, se procede a liberar las referencias necesarias.
             Elemento<T> nodoAnterior = ultimoElemento.Anterior;
             Elemento<T> nodoSacado = this.ultimoElemento;
-            ultimoElemento = null;
+            ultimoElemento = new Elemento<T>();
 
 
             if (nodoAnterior != null)

@@ -43,6 +43,25 @@ namespace PuzzleMaster.Tests
         }
 
         [Fact]
+        public void ColaSacarMenorElementoAtTheTailKeepsTheNextElementAdded()
+        {
+            Cola<string> cola = new Cola<string>();
+            cola.AgregarElemento("a");
+            cola.ultimoElemento.H = 5;
+            cola.AgregarElemento("b");
+            cola.ultimoElemento.H = 3;
+            cola.iMenor = 3;
+
+            Assert.Equal("b", cola.obtenerMenorElemento().Dato);
+            cola.sacarMenorElemento();
+            cola.AgregarElemento("c");
+
+            Assert.Equal("a", cola.sacarPrimerElemento().Dato);
+            Assert.Equal("c", cola.sacarPrimerElemento().Dato);
+            Assert.Equal(0, cola._count);
+        }
+
+        [Fact]
         public void PilaGivesLastInFirstOutAndIsEmptyAfterTheLastPop()
         {
             Pila<int> pila = new Pila<int>();
@@ -54,6 +73,10 @@ namespace PuzzleMaster.Tests
             Assert.Equal(2, pila.Pop().Dato);
             Assert.False(pila.isEmpty);
             Assert.Equal(1, pila.Pop().Dato);
+            Assert.True(pila.isEmpty);
+
+            pila.Push(4);
+            Assert.Equal(4, pila.Pop().Dato);
             Assert.True(pila.isEmpty);
         }
     }
