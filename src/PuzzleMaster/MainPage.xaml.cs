@@ -105,6 +105,8 @@ namespace PuzzleMaster
 
         private void client_GetTop10Completed(object sender, GetTop10CompletedEventArgs1 e)
         {
+            // A failed call has no Result; the board keeps its messages until the next refresh.
+            if (e.Error != null) return;
             tbBoard.Text = "";
             ArrayOfXElement AOE = e.Result;
             // The dataset result holds a schema node first and the data at Nodes[1]. Each "Table"
@@ -151,6 +153,7 @@ namespace PuzzleMaster
 
         private void client_GetScoresCompleted(object sender, GetScoresCompletedEventArgs1 e)
         {
+            if (e.Error != null) return;
             ArrayOfXElement AOE = e.Result;
             dgScores.ItemsSource = null;
             scores.Clear();
@@ -434,7 +437,9 @@ namespace PuzzleMaster
 
         private void image_Click(object sender, MouseButtonEventArgs e)
         {
-            if (bPause) return;
+            // While a tile still slides (imaPiece set) the blank has not moved yet, so clicks are
+            // ignored.
+            if (bPause || imaPiece != null) return;
             Image im = (Image)sender;
             // A tile may move only if its top-left corner is exactly one cell (110 px) from the
             // blank, along one axis. Diagonal neighbours are 220 away and fail the test, and so do
@@ -478,6 +483,7 @@ namespace PuzzleMaster
             imaPiece.Margin = image0.Margin;
             image0.Margin = th;
             imaPiece.RenderTransform = new TranslateTransform();
+            imaPiece = null;
             int w = 0;
             iMatch = 0;
 
@@ -531,9 +537,12 @@ namespace PuzzleMaster
             cSolutionGame = s.Generate();
             eleActual = cSolutionGame.primerElemento;
             iAttempts = 0;
+            iMatch = 0;
             for (int i = 0; i < 3; i++)
                 for (int j = 0; j < 3; j++)
                 {
+                    // Tiles already in their home cell, for the score if the player never moves.
+                    if (eleActual.Dato[j, i] == i * 3 + j) iMatch++;
                     // Dato is indexed [column, row]. The margin puts the tile at (column*110,
                     // row*110) inside a 330 px square, and the right and bottom margins keep each
                     // cell 110 px wide.
