@@ -173,7 +173,7 @@ namespace NPuzzleResolver
         /// </summary>
         private void MoveTo(int num, Point pObjetive, Point[] pBlocks)
         {
-            Point Empty = new Point(0, 0);
+            Point Chip = new Point(0, 0);
             Point EmptyActual = pEmptyChip;
             Point ChipBack = pEmptyChip;
             // Sentinel far from the board, so any real neighbour beats it on distance when
@@ -186,7 +186,7 @@ namespace NPuzzleResolver
                 for (int j = 0; j < 3; j++)
                 {
                     if (iPuzzle[j, i] == num)
-                        Empty = new Point(j, i);
+                        Chip = new Point(j, i);
                 }
 
             // Each pass makes one slide: the tile itself if the empty cell sits next to it and
@@ -194,16 +194,16 @@ namespace NPuzzleResolver
             while (iPuzzle[(int)pObjetive.X, (int)pObjetive.Y] != num)
             {
                 //Si la ficha esta contra el mudero
-                if (Math.Abs(EmptyActual.X - Empty.X) + Math.Abs(EmptyActual.Y - Empty.Y) == 1)
+                if (Math.Abs(EmptyActual.X - Chip.X) + Math.Abs(EmptyActual.Y - Chip.Y) == 1)
                 {
                     //Vemos si esta en buen camino a la meta
-                    if (Math.Abs(EmptyActual.X - pObjetive.X) + Math.Abs(EmptyActual.Y - pObjetive.Y) < Math.Abs(Empty.X - pObjetive.X) + Math.Abs(Empty.Y - pObjetive.Y))
+                    if (Math.Abs(EmptyActual.X - pObjetive.X) + Math.Abs(EmptyActual.Y - pObjetive.Y) < Math.Abs(Chip.X - pObjetive.X) + Math.Abs(Chip.Y - pObjetive.Y))
                     {
-                        iPuzzle[(int)EmptyActual.X, (int)EmptyActual.Y] = iPuzzle[(int)Empty.X, (int)Empty.Y];
-                        iPuzzle[(int)Empty.X, (int)Empty.Y] = 0;
+                        iPuzzle[(int)EmptyActual.X, (int)EmptyActual.Y] = iPuzzle[(int)Chip.X, (int)Chip.Y];
+                        iPuzzle[(int)Chip.X, (int)Chip.Y] = 0;
                         ChipBack = EmptyActual;
-                        Point p = Empty;
-                        Empty = EmptyActual;
+                        Point p = Chip;
+                        Chip = EmptyActual;
                         EmptyActual = p;
                         int[,] iPaso = new int[3, 3];
                         for (int i = 0; i < 3; i++)
@@ -215,52 +215,51 @@ namespace NPuzzleResolver
                 }
 
                 //Buscamos el mejor movimiento
-                double lDistance = 10;
                 for (int i = 0; i < 3; i++)
                     for (int j = 0; j < 3; j++)
                     {
-                        bool bMoreDo = false;
+                        bool bBlocked = false;
                         foreach (Point p in pBlocks)
-                            if (p.X == i && p.Y == j) bMoreDo = true;
+                            if (p.X == i && p.Y == j) bBlocked = true;
 
                         // The cell just vacated is excluded so the empty cell does not slide
                         // straight back.
-                        if ((ChipBack.X == i && ChipBack.Y == j) || iPuzzle[i, j] == num) bMoreDo = true;
+                        if ((ChipBack.X == i && ChipBack.Y == j) || iPuzzle[i, j] == num) bBlocked = true;
 
-                        if (Math.Abs(EmptyActual.X - i) + Math.Abs(EmptyActual.Y - j) == 1 && !bMoreDo)
+                        if (Math.Abs(EmptyActual.X - i) + Math.Abs(EmptyActual.Y - j) == 1 && !bBlocked)
                         {
                             // Picks the neighbour nearest the tile, then nearest the target, then
                             // farthest in total from the blocked cells, and finally leaves a
                             // corner when still tied.
-                            if (Math.Abs(i - Empty.X) + Math.Abs(j - Empty.Y) < Math.Abs(ChipNext.X - Empty.X) + Math.Abs(ChipNext.Y - Empty.Y))
+                            if (Math.Abs(i - Chip.X) + Math.Abs(j - Chip.Y) < Math.Abs(ChipNext.X - Chip.X) + Math.Abs(ChipNext.Y - Chip.Y))
                             {
                                 if (num == 7 && iPuzzle[0, 1] == 7 && i == 0 && j == 0) continue;
                                 ChipNext.X = i;
                                 ChipNext.Y = j;
                             }
-                            else if ((Math.Abs(i - Empty.X) + Math.Abs(j - Empty.Y)) == (Math.Abs(ChipNext.X - Empty.X) + Math.Abs(ChipNext.Y - Empty.Y)) &&
+                            else if ((Math.Abs(i - Chip.X) + Math.Abs(j - Chip.Y)) == (Math.Abs(ChipNext.X - Chip.X) + Math.Abs(ChipNext.Y - Chip.Y)) &&
                                 ((Math.Abs(i - pObjetive.X) + Math.Abs(j - pObjetive.Y)) < (Math.Abs(ChipNext.X - pObjetive.X) + Math.Abs(ChipNext.Y - pObjetive.Y))))
                             {
                                 ChipNext.X = i;
                                 ChipNext.Y = j;
                             }
-                            else if (((Math.Abs(i - Empty.X) + Math.Abs(j - Empty.Y)) == (Math.Abs(ChipNext.X - Empty.X) + Math.Abs(ChipNext.Y - Empty.Y)) &&
+                            else if (((Math.Abs(i - Chip.X) + Math.Abs(j - Chip.Y)) == (Math.Abs(ChipNext.X - Chip.X) + Math.Abs(ChipNext.Y - Chip.Y)) &&
    ((Math.Abs(i - pObjetive.X) + Math.Abs(j - pObjetive.Y)) == (Math.Abs(ChipNext.X - pObjetive.X) + Math.Abs(ChipNext.Y - pObjetive.Y)))))
                             {
-                                int iOne = 0;
-                                int iTwo = 0;
+                                int iBlocksDistance = 0;
+                                int iBlocksDistanceNext = 0;
                                 foreach (Point p in pBlocks)
                                 {
-                                    iOne += Math.Abs(i - (int)p.X) + Math.Abs(j - (int)p.Y);
-                                    iTwo += Math.Abs((int)ChipNext.X - (int)p.X) + Math.Abs((int)ChipNext.Y - (int)p.Y);
+                                    iBlocksDistance += Math.Abs(i - (int)p.X) + Math.Abs(j - (int)p.Y);
+                                    iBlocksDistanceNext += Math.Abs((int)ChipNext.X - (int)p.X) + Math.Abs((int)ChipNext.Y - (int)p.Y);
                                 }
 
-                                if (iOne > iTwo)
+                                if (iBlocksDistance > iBlocksDistanceNext)
                                 {
                                     ChipNext.X = i;
                                     ChipNext.Y = j;
                                 }
-                                else if (iOne == iTwo)
+                                else if (iBlocksDistance == iBlocksDistanceNext)
                                 {
                                     if (ChipNext.X == 0 && ChipNext.Y == 0 || ChipNext.X == 0 && ChipNext.Y == 2 || ChipNext.X == 2 && ChipNext.Y == 0 || ChipNext.X == 2 && ChipNext.Y == 2)
                                     {
@@ -310,21 +309,21 @@ namespace NPuzzleResolver
             Queue.ultimoElemento.pEmptyChip = pEmptyChip;
             Queue.ultimoElemento.H = H1(Queue.ultimoElemento.Dato);
             Queue.iMenor = H1(Queue.ultimoElemento.Dato);
-            EstructurasDeDatos.Elemento<int[,]> Queue2 = Queue.obtenerMenorElemento();
-            while (Queue2.H > 0)
+            EstructurasDeDatos.Elemento<int[,]> eleActual = Queue.obtenerMenorElemento();
+            while (eleActual.H > 0)
             {
                 for (int i = 0; i < 3; i++)
                 {
                     // j stops at 1 so the bottom row, already placed, is never touched.
                     for (int j = 0; j < 2; j++)
                     {
-                        if (Math.Abs(Queue2.pEmptyChip.X - i) + Math.Abs(Queue2.pEmptyChip.Y - j) == 1)
+                        if (Math.Abs(eleActual.pEmptyChip.X - i) + Math.Abs(eleActual.pEmptyChip.Y - j) == 1)
                         {
                             int[,] iPaso = new int[3, 3];
                             for (int c = 0; c < 3; c++)
                                 for (int k = 0; k < 3; k++)
-                                    iPaso[c, k] = Queue2.Dato[c, k];
-                            iPaso[(int)Queue2.pEmptyChip.X, (int)Queue2.pEmptyChip.Y] = Queue2.Dato[i, j];
+                                    iPaso[c, k] = eleActual.Dato[c, k];
+                            iPaso[(int)eleActual.pEmptyChip.X, (int)eleActual.pEmptyChip.Y] = eleActual.Dato[i, j];
                             iPaso[i, j] = 0;
                             // Only expanded states are held in cMemory, so the same board can
                             // still enter the open list more than once.
@@ -332,7 +331,7 @@ namespace NPuzzleResolver
                             {
                                 Queue.AgregarElemento(iPaso);
                                 Queue.ultimoElemento.H = H1(Queue.ultimoElemento.Dato);
-                                Queue.ultimoElemento.Padre = Queue2;
+                                Queue.ultimoElemento.Padre = eleActual;
                                 if (Queue.ultimoElemento.H < Queue.iMenor)
                                     Queue.iMenor = Queue.ultimoElemento.H;
                                 Queue.ultimoElemento.pEmptyChip = new Point(i, j);
@@ -340,26 +339,26 @@ namespace NPuzzleResolver
                         }
                     }
                 }
-                Queue2.H = 100;
-                cMemory.AgregarElemento(Queue2.Dato);
-                Queue2 = Queue.obtenerMenorElemento();
+                eleActual.H = 100;
+                cMemory.AgregarElemento(eleActual.Dato);
+                eleActual = Queue.obtenerMenorElemento();
                 // When the lowest open H is 100, every state has been expanded and the search
                 // stops without a solution.
-                if (Queue2.H == 100)
+                if (eleActual.H == 100)
                 {
                     break;
                 }
             }
-            if (Queue2.H == 0)
+            if (eleActual.H == 0)
             {
                 pilaSolution = new EstructurasDeDatos.Pila<int[,]>();
                 bWS = true;
                 // Walks parent links back to the start, which has no parent and so is not pushed,
                 // since it already ends cSolution.
-                while (Queue2.Padre != null)
+                while (eleActual.Padre != null)
                 {
-                    pilaSolution.Push(Queue2.Dato);
-                    Queue2 = Queue2.Padre;
+                    pilaSolution.Push(eleActual.Dato);
+                    eleActual = eleActual.Padre;
                 }
             }
         }
