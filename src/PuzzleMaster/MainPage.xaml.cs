@@ -224,12 +224,11 @@ namespace PuzzleMaster
             // The pause flag also gates the game clock and player clicks. While paused, the timers
             // keep ticking but do nothing.
             if (bPause) return;
-            meMovement.Position = new TimeSpan(0, 0, 0, 0, 0);
+            meMovement.Position = TimeSpan.Zero;
             meMovement.Play();
             tbCountDown.Visibility = Visibility.Collapsed;
             iAttemptsAI++;
             sbAttemptsAI.Begin();
-            Random rd = new Random();
             // Computer pace: the seconds are 6, 3 or 0 for difficulty index 0, 1 or 2, plus a
             // random 100 to 999 ms. On the hardest level a move comes roughly every 0.1 to 1 s.
             dt.Interval = new TimeSpan(0, 0, 0, 6 - cbDificulty.SelectedIndex * 3, rd.Next(100, 1000));
@@ -269,7 +268,7 @@ namespace PuzzleMaster
                 {
                     btPause.IsEnabled = false;
                     bComputerWin = true;
-                    meGodDamnit.Position = new TimeSpan(0, 0, 0, 0, 0);
+                    meGodDamnit.Position = TimeSpan.Zero;
                     meGodDamnit.Play();
                     cbDificulty.IsEnabled = true;
                     tbWin.Margin = new Thickness(600, 250, 50, 100);
@@ -281,8 +280,7 @@ namespace PuzzleMaster
                         // example, a queue of 20, 15 player moves and 9 tiles in place gives (20 -
                         // 15 + 100) * 9 = 945. Fewer moves than the solution length raise the
                         // score.
-                        double result = ((cSolutionGame._count - iAttempts) + 100) * iMatch;
-                        iScore = int.Parse( Math.Floor(result).ToString());
+                        iScore = ((cSolutionGame._count - iAttempts) + 100) * iMatch;
                         borderSubmitDialog.Visibility = Visibility.Visible;
                     }
                 }
@@ -376,7 +374,6 @@ namespace PuzzleMaster
                 bPause = false;
                 btPause.IsEnabled = true;
                 dtBeginIn.Stop();
-                Random rd = new Random();
                 // A new game timer and a new move timer are made for each game. The old ones are
                 // stopped in btNewGame_Click, so they never drive the board.
                 dt = new System.Windows.Threading.DispatcherTimer();
@@ -393,13 +390,13 @@ namespace PuzzleMaster
             }
             else
             {
-                meTickTock.Position = new TimeSpan(0, 0, 0, 0, 0);
+                meTickTock.Position = TimeSpan.Zero;
                 meTickTock.Play();
             }
             sbCountDown.Begin();
             if (iCountBegin == 3)
             {
-                meReadyGo.Position = new TimeSpan(0, 0, 0, 0, 0);
+                meReadyGo.Position = TimeSpan.Zero;
                 meReadyGo.Play();
             }
             iCountBegin--;
@@ -465,7 +462,7 @@ namespace PuzzleMaster
                 sb.Children.Add(da);
                 sb.Begin();
                 sb.Completed += new EventHandler(sb_Completed);
-                meMovement.Position = new TimeSpan(0, 0, 0, 0, 0);
+                meMovement.Position = TimeSpan.Zero;
                 meMovement.Play();
                 iAttempts++;
                 sbAttempts.Begin();
@@ -508,7 +505,7 @@ namespace PuzzleMaster
                     bHumanWin = true;
                     bPause = true;
                     btPause.IsEnabled = false;
-                    meYes.Position = new TimeSpan(0, 0, 0, 0, 0);
+                    meYes.Position = TimeSpan.Zero;
                     meYes.Play();
                     cbDificulty.IsEnabled = true;
                     tbWin.Visibility = Visibility.Visible;
@@ -517,8 +514,7 @@ namespace PuzzleMaster
                     {
                         // Same formula as the computer-win path. Here iMatch is always 9, because
                         // this branch only runs once every tile is in its home cell.
-                        double result = ((cSolutionGame._count - iAttempts) + 100) * iMatch;
-                        iScore = int.Parse( Math.Floor(result).ToString());
+                        iScore = ((cSolutionGame._count - iAttempts) + 100) * iMatch;
                         borderSubmitDialog.Visibility = Visibility.Visible;
                     }
                 }
